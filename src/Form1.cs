@@ -1,0 +1,110 @@
+using System;
+using System.Windows.Forms;
+
+namespace United_Calculator
+{
+    public partial class Form1 : MetroFramework.Forms.MetroForm
+    {
+        /// <summary>
+        /// Left operand, captured when an operator key is pressed.
+        /// </summary>
+        double value;
+        string Soperator;
+        /// <summary>
+        /// Set by an operator press so the next digit starts a new entry.
+        /// </summary>
+        bool check;
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        private void metroLink1_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start("https://github.com/ValvaVel");
+        }
+
+        public void UnitedNumber(object sender, EventArgs e)
+        {
+            if (Soperator == "+" || Soperator == "-" || Soperator == "*" || Soperator == "/")
+            {
+                // The display still shows the operator symbol; "0" makes the next branch replace
+                // it.
+                if ((check))
+                {
+                    check = false;
+                    resultCalculator.Text = "0";
+                }
+            }
+            Button btn = sender as Button;
+           
+            // Avoids a leading zero: "0" then "5" gives "5".
+            if (resultCalculator.Text == "0")
+            {
+                resultCalculator.Text = btn.Text;
+
+            } else
+            {
+                resultCalculator.Text = resultCalculator.Text + btn.Text;
+            }
+        }
+
+        public void getKey(object sender, EventArgs e)
+        {
+            Button btn = sender as Button;
+
+            value = double.Parse(resultCalculator.Text);
+            Soperator = btn.Text;
+            // Shows the operator until the next digit arrives.
+            resultCalculator.Text = btn.Text;
+            check = true;
+        }
+
+        private void metroButton3_Click(object sender, EventArgs e)
+        {
+            resultCalculator.Text = "0";
+        }
+
+        /// <summary>
+        /// Unlike CE, this also drops the stored left operand.
+        /// </summary>
+        private void metroButton17_Click(object sender, EventArgs e)
+        {
+            resultCalculator.Text = "0";
+            value = 0;
+        }
+
+        private void metroButton18_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // With no operator chosen nothing matches; division by zero yields infinity or
+                // NaN, not an exception.
+                switch (Soperator)
+                {
+                    case "+":
+                        resultCalculator.Text = (value + double.Parse(resultCalculator.Text)).ToString();
+                        break;
+                    case "-":
+                        resultCalculator.Text = (value - double.Parse(resultCalculator.Text)).ToString();
+                        break;
+                    case "*":
+                        resultCalculator.Text = (value * double.Parse(resultCalculator.Text)).ToString();
+                        break;
+                    case "/":
+                        resultCalculator.Text = (value / double.Parse(resultCalculator.Text)).ToString();
+                        break;
+                }
+            } catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            
+        }
+    }
+}
