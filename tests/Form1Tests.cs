@@ -1,0 +1,100 @@
+using System.Globalization;
+using System.Windows.Forms;
+using Xunit;
+
+namespace United_Calculator.Tests
+{
+    public class Form1Tests : System.IDisposable
+    {
+        readonly Form1 form = new Form1();
+
+        public Form1Tests()
+        {
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            form.Show();
+        }
+
+        public void Dispose()
+        {
+            form.Close();
+        }
+
+        string Display
+        {
+            get { return form.Controls["resultCalculator"].Text; }
+        }
+
+        /// <summary>
+        /// Clicks the keys named, as a person would, one after another.
+        /// </summary>
+        void Click(params string[] keys)
+        {
+            foreach (string key in keys)
+            {
+                ((Button)form.Controls[key]).PerformClick();
+            }
+        }
+
+        [Fact]
+        public void DigitsBuildTheEntryWithNoLeadingZero()
+        {
+            Click("number0", "number1", "number2");
+            Assert.Equal("12", Display);
+        }
+
+        [Theory]
+        [InlineData("metroButton15", "42")]
+        [InlineData("metroButton14", "-18")]
+        [InlineData("metroButton13", "360")]
+        [InlineData("metroButton4", "0.4")]
+        public void OperatorThenEqualsGivesTheResult(string operatorKey, string result)
+        {
+            Click("number1", "number2", operatorKey, "number3", "number0", "metroButton18");
+            Assert.Equal(result, Display);
+        }
+
+        [Fact]
+        public void ClearEntryKeepsTheStoredOperand()
+        {
+            Click("number7", "metroButton15", "number3", "metroButton3");
+            Assert.Equal("0", Display);
+            Click("number2", "metroButton18");
+            Assert.Equal("9", Display);
+        }
+
+        [Fact]
+        public void ClearDropsTheStoredOperand()
+        {
+            Click("number7", "metroButton15", "number3", "metroButton17");
+            Assert.Equal("0", Display);
+            Click("number2", "metroButton18");
+            Assert.Equal("2", Display);
+        }
+
+        [Fact]
+        public void EqualsOnAnOperatorShowsTheErrorBox()
+        {
+            string caption = null;
+            var closer = new Timer { Interval = 100 };
+            closer.Tick += delegate
+            {
+                // The message box is the open form that is not the calculator.
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open != form)
+                    {
+                        caption = open.Text;
+                        open.Close();
+                        closer.Stop();
+                        return;
+                    }
+                }
+            };
+            closer.Start();
+            Click("number7", "metroButton15", "metroButton18");
+            closer.Dispose();
+            Assert.Equal("Error", caption);
+            Assert.Equal("+", Display);
+        }
+    }
+}
