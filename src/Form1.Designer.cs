@@ -277,6 +277,7 @@ namespace United_Calculator
             this.metroButton16.TabIndex = 15;
             this.metroButton16.Text = ".";
             this.metroButton16.Theme = MetroFramework.MetroThemeStyle.Dark;
+            this.metroButton16.Click += new System.EventHandler(this.UnitedNumber);
             // 
             // metroButton17
             // 

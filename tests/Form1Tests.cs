@@ -54,6 +54,15 @@ namespace United_Calculator.Tests
         }
 
         [Fact]
+        public void DecimalPointEntersAFraction()
+        {
+            Click("metroButton16", "number5");
+            Assert.Equal(".5", Display);
+            Click("metroButton15", "number1", "metroButton18");
+            Assert.Equal("1.5", Display);
+        }
+
+        [Fact]
         public void ClearEntryKeepsTheStoredOperand()
         {
             Click("number7", "metroButton15", "number3", "metroButton3");
