@@ -62,22 +62,15 @@ namespace United_Calculator.Tests
             Assert.Equal("1.5", Display);
         }
 
-        [Fact]
-        public void ClearEntryKeepsTheStoredOperand()
+        [Theory]
+        [InlineData("metroButton3", "9")] // CE keeps the stored operand, 7.
+        [InlineData("metroButton17", "2")] // C drops it, so = adds to 0.
+        public void ClearKeysEmptyTheEntry(string clearKey, string result)
         {
-            Click("number7", "metroButton15", "number3", "metroButton3");
+            Click("number7", "metroButton15", "number3", clearKey);
             Assert.Equal("0", Display);
             Click("number2", "metroButton18");
-            Assert.Equal("9", Display);
-        }
-
-        [Fact]
-        public void ClearDropsTheStoredOperand()
-        {
-            Click("number7", "metroButton15", "number3", "metroButton17");
-            Assert.Equal("0", Display);
-            Click("number2", "metroButton18");
-            Assert.Equal("2", Display);
+            Assert.Equal(result, Display);
         }
 
         [Fact]
