@@ -11,7 +11,7 @@ namespace United_Calculator
         double value;
         string Soperator;
         /// <summary>
-        /// Set by an operator press so the next digit starts a new entry.
+        /// Set by an operator or equals press so the next digit starts a new entry.
         /// </summary>
         bool check;
         public Form1()
@@ -33,8 +33,8 @@ namespace United_Calculator
         {
             if (Soperator == "+" || Soperator == "-" || Soperator == "*" || Soperator == "/")
             {
-                // The display still shows the operator symbol; "0" makes the next branch replace
-                // it.
+                // The display still shows the operator symbol or the result; "0" makes the next
+                // branch replace it.
                 if ((check))
                 {
                     check = false;
@@ -58,7 +58,11 @@ namespace United_Calculator
         {
             Button btn = sender as Button;
 
-            value = double.Parse(resultCalculator.Text);
+            // A second operator key in a row only replaces the first: the display holds its symbol.
+            if (resultCalculator.Text != Soperator)
+            {
+                value = double.Parse(resultCalculator.Text);
+            }
             Soperator = btn.Text;
             // Shows the operator until the next digit arrives.
             resultCalculator.Text = btn.Text;
@@ -71,12 +75,13 @@ namespace United_Calculator
         }
 
         /// <summary>
-        /// Unlike CE, this also drops the stored left operand.
+        /// Unlike CE, this also drops the stored left operand and operator.
         /// </summary>
         private void metroButton17_Click(object sender, EventArgs e)
         {
             resultCalculator.Text = "0";
             value = 0;
+            Soperator = null;
         }
 
         private void metroButton18_Click(object sender, EventArgs e)
@@ -100,6 +105,7 @@ namespace United_Calculator
                         resultCalculator.Text = (value / double.Parse(resultCalculator.Text)).ToString();
                         break;
                 }
+                check = true;
             } catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);

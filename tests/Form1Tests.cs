@@ -53,6 +53,15 @@ namespace United_Calculator.Tests
             Assert.Equal(result, Display);
         }
 
+        [Theory]
+        [InlineData("number7 metroButton15 metroButton14 number3 metroButton18", "4")] // - replaces +.
+        [InlineData("number7 metroButton15 number3 metroButton18 number2", "2")] // 2 starts a new entry.
+        public void KeysAfterAnOperatorOrEqualsStartAfresh(string keys, string display)
+        {
+            Click(keys.Split(' '));
+            Assert.Equal(display, Display);
+        }
+
         [Fact]
         public void DecimalPointEntersAFraction()
         {
@@ -64,7 +73,7 @@ namespace United_Calculator.Tests
 
         [Theory]
         [InlineData("metroButton3", "9")] // CE keeps the stored operand, 7.
-        [InlineData("metroButton17", "2")] // C drops it, so = adds to 0.
+        [InlineData("metroButton17", "2")] // C drops it and the +, so = shows the 2.
         public void ClearKeysEmptyTheEntry(string clearKey, string result)
         {
             Click("number7", "metroButton15", "number3", clearKey);
