@@ -35,7 +35,7 @@ namespace United_Calculator
             {
                 // The display still shows the operator symbol or the result; "0" makes the next
                 // branch replace it.
-                if ((check))
+                if (check)
                 {
                     check = false;
                     resultCalculator.Text = "0";
