@@ -34,8 +34,8 @@ namespace United_Calculator
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(United_Calculator.Form1));
             this.number1 = new MetroFramework.Controls.MetroButton();
             this.number2 = new MetroFramework.Controls.MetroButton();
-            this.metroButton3 = new MetroFramework.Controls.MetroButton();
-            this.metroButton4 = new MetroFramework.Controls.MetroButton();
+            this.clearEntryButton = new MetroFramework.Controls.MetroButton();
+            this.divideButton = new MetroFramework.Controls.MetroButton();
             this.number3 = new MetroFramework.Controls.MetroButton();
             this.number4 = new MetroFramework.Controls.MetroButton();
             this.number5 = new MetroFramework.Controls.MetroButton();
@@ -44,15 +44,15 @@ namespace United_Calculator
             this.number8 = new MetroFramework.Controls.MetroButton();
             this.number9 = new MetroFramework.Controls.MetroButton();
             this.number0 = new MetroFramework.Controls.MetroButton();
-            this.metroButton13 = new MetroFramework.Controls.MetroButton();
-            this.metroButton14 = new MetroFramework.Controls.MetroButton();
-            this.metroButton15 = new MetroFramework.Controls.MetroButton();
-            this.metroButton16 = new MetroFramework.Controls.MetroButton();
-            this.metroButton17 = new MetroFramework.Controls.MetroButton();
-            this.metroButton18 = new MetroFramework.Controls.MetroButton();
-            this.metroLink1 = new MetroFramework.Controls.MetroLink();
+            this.multiplyButton = new MetroFramework.Controls.MetroButton();
+            this.subtractButton = new MetroFramework.Controls.MetroButton();
+            this.addButton = new MetroFramework.Controls.MetroButton();
+            this.pointButton = new MetroFramework.Controls.MetroButton();
+            this.clearButton = new MetroFramework.Controls.MetroButton();
+            this.equalsButton = new MetroFramework.Controls.MetroButton();
+            this.poweredByLink = new MetroFramework.Controls.MetroLink();
             this.resultCalculator = new MetroFramework.Controls.MetroTextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.titleLabel = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // number1
@@ -83,33 +83,33 @@ namespace United_Calculator
             this.number2.Theme = MetroFramework.MetroThemeStyle.Dark;
             this.number2.Click += new System.EventHandler(this.UnitedNumber);
             // 
-            // metroButton3
+            // clearEntryButton
             // 
-            this.metroButton3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.metroButton3.Highlight = true;
-            this.metroButton3.Location = new System.Drawing.Point(208, 112);
-            this.metroButton3.Name = "metroButton3";
-            this.metroButton3.Size = new System.Drawing.Size(40, 35);
-            this.metroButton3.Style = MetroFramework.MetroColorStyle.Blue;
-            this.metroButton3.StyleManager = null;
-            this.metroButton3.TabIndex = 2;
-            this.metroButton3.Text = "CE";
-            this.metroButton3.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.metroButton3.Click += new System.EventHandler(this.metroButton3_Click);
+            this.clearEntryButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.clearEntryButton.Highlight = true;
+            this.clearEntryButton.Location = new System.Drawing.Point(208, 112);
+            this.clearEntryButton.Name = "clearEntryButton";
+            this.clearEntryButton.Size = new System.Drawing.Size(40, 35);
+            this.clearEntryButton.Style = MetroFramework.MetroColorStyle.Blue;
+            this.clearEntryButton.StyleManager = null;
+            this.clearEntryButton.TabIndex = 2;
+            this.clearEntryButton.Text = "CE";
+            this.clearEntryButton.Theme = MetroFramework.MetroThemeStyle.Dark;
+            this.clearEntryButton.Click += new System.EventHandler(this.clearEntryButton_Click);
             // 
-            // metroButton4
+            // divideButton
             // 
-            this.metroButton4.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.metroButton4.Highlight = true;
-            this.metroButton4.Location = new System.Drawing.Point(162, 112);
-            this.metroButton4.Name = "metroButton4";
-            this.metroButton4.Size = new System.Drawing.Size(40, 35);
-            this.metroButton4.Style = MetroFramework.MetroColorStyle.Blue;
-            this.metroButton4.StyleManager = null;
-            this.metroButton4.TabIndex = 3;
-            this.metroButton4.Text = "/";
-            this.metroButton4.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.metroButton4.Click += new System.EventHandler(this.getKey);
+            this.divideButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.divideButton.Highlight = true;
+            this.divideButton.Location = new System.Drawing.Point(162, 112);
+            this.divideButton.Name = "divideButton";
+            this.divideButton.Size = new System.Drawing.Size(40, 35);
+            this.divideButton.Style = MetroFramework.MetroColorStyle.Blue;
+            this.divideButton.StyleManager = null;
+            this.divideButton.TabIndex = 3;
+            this.divideButton.Text = "/";
+            this.divideButton.Theme = MetroFramework.MetroThemeStyle.Dark;
+            this.divideButton.Click += new System.EventHandler(this.getKey);
             // 
             // number3
             // 
@@ -223,107 +223,107 @@ namespace United_Calculator
             this.number0.Theme = MetroFramework.MetroThemeStyle.Dark;
             this.number0.Click += new System.EventHandler(this.UnitedNumber);
             // 
-            // metroButton13
+            // multiplyButton
             // 
-            this.metroButton13.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.metroButton13.Highlight = true;
-            this.metroButton13.Location = new System.Drawing.Point(162, 153);
-            this.metroButton13.Name = "metroButton13";
-            this.metroButton13.Size = new System.Drawing.Size(40, 35);
-            this.metroButton13.Style = MetroFramework.MetroColorStyle.Blue;
-            this.metroButton13.StyleManager = null;
-            this.metroButton13.TabIndex = 12;
-            this.metroButton13.Text = "*";
-            this.metroButton13.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.metroButton13.Click += new System.EventHandler(this.getKey);
+            this.multiplyButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.multiplyButton.Highlight = true;
+            this.multiplyButton.Location = new System.Drawing.Point(162, 153);
+            this.multiplyButton.Name = "multiplyButton";
+            this.multiplyButton.Size = new System.Drawing.Size(40, 35);
+            this.multiplyButton.Style = MetroFramework.MetroColorStyle.Blue;
+            this.multiplyButton.StyleManager = null;
+            this.multiplyButton.TabIndex = 12;
+            this.multiplyButton.Text = "*";
+            this.multiplyButton.Theme = MetroFramework.MetroThemeStyle.Dark;
+            this.multiplyButton.Click += new System.EventHandler(this.getKey);
             // 
-            // metroButton14
+            // subtractButton
             // 
-            this.metroButton14.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.metroButton14.Highlight = true;
-            this.metroButton14.Location = new System.Drawing.Point(162, 194);
-            this.metroButton14.Name = "metroButton14";
-            this.metroButton14.Size = new System.Drawing.Size(40, 35);
-            this.metroButton14.Style = MetroFramework.MetroColorStyle.Blue;
-            this.metroButton14.StyleManager = null;
-            this.metroButton14.TabIndex = 13;
-            this.metroButton14.Text = "-";
-            this.metroButton14.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.metroButton14.Click += new System.EventHandler(this.getKey);
+            this.subtractButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.subtractButton.Highlight = true;
+            this.subtractButton.Location = new System.Drawing.Point(162, 194);
+            this.subtractButton.Name = "subtractButton";
+            this.subtractButton.Size = new System.Drawing.Size(40, 35);
+            this.subtractButton.Style = MetroFramework.MetroColorStyle.Blue;
+            this.subtractButton.StyleManager = null;
+            this.subtractButton.TabIndex = 13;
+            this.subtractButton.Text = "-";
+            this.subtractButton.Theme = MetroFramework.MetroThemeStyle.Dark;
+            this.subtractButton.Click += new System.EventHandler(this.getKey);
             // 
-            // metroButton15
+            // addButton
             // 
-            this.metroButton15.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.metroButton15.Highlight = true;
-            this.metroButton15.Location = new System.Drawing.Point(162, 235);
-            this.metroButton15.Name = "metroButton15";
-            this.metroButton15.Size = new System.Drawing.Size(40, 35);
-            this.metroButton15.Style = MetroFramework.MetroColorStyle.Blue;
-            this.metroButton15.StyleManager = null;
-            this.metroButton15.TabIndex = 14;
-            this.metroButton15.Text = "+";
-            this.metroButton15.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.metroButton15.Click += new System.EventHandler(this.getKey);
+            this.addButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.addButton.Highlight = true;
+            this.addButton.Location = new System.Drawing.Point(162, 235);
+            this.addButton.Name = "addButton";
+            this.addButton.Size = new System.Drawing.Size(40, 35);
+            this.addButton.Style = MetroFramework.MetroColorStyle.Blue;
+            this.addButton.StyleManager = null;
+            this.addButton.TabIndex = 14;
+            this.addButton.Text = "+";
+            this.addButton.Theme = MetroFramework.MetroThemeStyle.Dark;
+            this.addButton.Click += new System.EventHandler(this.getKey);
             // 
-            // metroButton16
+            // pointButton
             // 
-            this.metroButton16.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.metroButton16.Highlight = true;
-            this.metroButton16.Location = new System.Drawing.Point(116, 235);
-            this.metroButton16.Name = "metroButton16";
-            this.metroButton16.Size = new System.Drawing.Size(40, 35);
-            this.metroButton16.Style = MetroFramework.MetroColorStyle.Blue;
-            this.metroButton16.StyleManager = null;
-            this.metroButton16.TabIndex = 15;
-            this.metroButton16.Text = ".";
-            this.metroButton16.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.metroButton16.Click += new System.EventHandler(this.UnitedNumber);
+            this.pointButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pointButton.Highlight = true;
+            this.pointButton.Location = new System.Drawing.Point(116, 235);
+            this.pointButton.Name = "pointButton";
+            this.pointButton.Size = new System.Drawing.Size(40, 35);
+            this.pointButton.Style = MetroFramework.MetroColorStyle.Blue;
+            this.pointButton.StyleManager = null;
+            this.pointButton.TabIndex = 15;
+            this.pointButton.Text = ".";
+            this.pointButton.Theme = MetroFramework.MetroThemeStyle.Dark;
+            this.pointButton.Click += new System.EventHandler(this.UnitedNumber);
             // 
-            // metroButton17
+            // clearButton
             // 
-            this.metroButton17.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.metroButton17.Highlight = true;
-            this.metroButton17.Location = new System.Drawing.Point(208, 153);
-            this.metroButton17.Name = "metroButton17";
-            this.metroButton17.Size = new System.Drawing.Size(40, 35);
-            this.metroButton17.Style = MetroFramework.MetroColorStyle.Blue;
-            this.metroButton17.StyleManager = null;
-            this.metroButton17.TabIndex = 16;
-            this.metroButton17.Text = "C";
-            this.metroButton17.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.metroButton17.Click += new System.EventHandler(this.metroButton17_Click);
+            this.clearButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.clearButton.Highlight = true;
+            this.clearButton.Location = new System.Drawing.Point(208, 153);
+            this.clearButton.Name = "clearButton";
+            this.clearButton.Size = new System.Drawing.Size(40, 35);
+            this.clearButton.Style = MetroFramework.MetroColorStyle.Blue;
+            this.clearButton.StyleManager = null;
+            this.clearButton.TabIndex = 16;
+            this.clearButton.Text = "C";
+            this.clearButton.Theme = MetroFramework.MetroThemeStyle.Dark;
+            this.clearButton.Click += new System.EventHandler(this.clearButton_Click);
             // 
-            // metroButton18
+            // equalsButton
             // 
-            this.metroButton18.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.metroButton18.Highlight = true;
-            this.metroButton18.Location = new System.Drawing.Point(208, 194);
-            this.metroButton18.Name = "metroButton18";
-            this.metroButton18.Size = new System.Drawing.Size(40, 76);
-            this.metroButton18.Style = MetroFramework.MetroColorStyle.Blue;
-            this.metroButton18.StyleManager = null;
-            this.metroButton18.TabIndex = 17;
-            this.metroButton18.Text = "=";
-            this.metroButton18.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.metroButton18.Click += new System.EventHandler(this.metroButton18_Click);
+            this.equalsButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.equalsButton.Highlight = true;
+            this.equalsButton.Location = new System.Drawing.Point(208, 194);
+            this.equalsButton.Name = "equalsButton";
+            this.equalsButton.Size = new System.Drawing.Size(40, 76);
+            this.equalsButton.Style = MetroFramework.MetroColorStyle.Blue;
+            this.equalsButton.StyleManager = null;
+            this.equalsButton.TabIndex = 17;
+            this.equalsButton.Text = "=";
+            this.equalsButton.Theme = MetroFramework.MetroThemeStyle.Dark;
+            this.equalsButton.Click += new System.EventHandler(this.equalsButton_Click);
             // 
-            // metroLink1
+            // poweredByLink
             // 
-            this.metroLink1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.metroLink1.CustomBackground = false;
-            this.metroLink1.CustomForeColor = false;
-            this.metroLink1.FontSize = MetroFramework.MetroLinkSize.Small;
-            this.metroLink1.FontWeight = MetroFramework.MetroLinkWeight.Bold;
-            this.metroLink1.Location = new System.Drawing.Point(4, 280);
-            this.metroLink1.Name = "metroLink1";
-            this.metroLink1.Size = new System.Drawing.Size(266, 34);
-            this.metroLink1.Style = MetroFramework.MetroColorStyle.Blue;
-            this.metroLink1.StyleManager = null;
-            this.metroLink1.TabIndex = 18;
-            this.metroLink1.Text = "Powered by ValvaVel";
-            this.metroLink1.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.metroLink1.UseStyleColors = true;
-            this.metroLink1.Click += new System.EventHandler(this.metroLink1_Click);
+            this.poweredByLink.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.poweredByLink.CustomBackground = false;
+            this.poweredByLink.CustomForeColor = false;
+            this.poweredByLink.FontSize = MetroFramework.MetroLinkSize.Small;
+            this.poweredByLink.FontWeight = MetroFramework.MetroLinkWeight.Bold;
+            this.poweredByLink.Location = new System.Drawing.Point(4, 280);
+            this.poweredByLink.Name = "poweredByLink";
+            this.poweredByLink.Size = new System.Drawing.Size(266, 34);
+            this.poweredByLink.Style = MetroFramework.MetroColorStyle.Blue;
+            this.poweredByLink.StyleManager = null;
+            this.poweredByLink.TabIndex = 18;
+            this.poweredByLink.Text = "Powered by ValvaVel";
+            this.poweredByLink.Theme = MetroFramework.MetroThemeStyle.Dark;
+            this.poweredByLink.UseStyleColors = true;
+            this.poweredByLink.Click += new System.EventHandler(this.poweredByLink_Click);
             // 
             // resultCalculator
             // 
@@ -343,31 +343,31 @@ namespace United_Calculator
             this.resultCalculator.Theme = MetroFramework.MetroThemeStyle.Dark;
             this.resultCalculator.UseStyleColors = true;
             // 
-            // label1
+            // titleLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Lucida Sans", 9.75F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.ForeColor = System.Drawing.Color.White;
-            this.label1.Location = new System.Drawing.Point(95, 34);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(67, 15);
-            this.label1.TabIndex = 20;
-            this.label1.Text = "Calculator";
+            this.titleLabel.AutoSize = true;
+            this.titleLabel.Font = new System.Drawing.Font("Lucida Sans", 9.75F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.titleLabel.ForeColor = System.Drawing.Color.White;
+            this.titleLabel.Location = new System.Drawing.Point(95, 34);
+            this.titleLabel.Name = "titleLabel";
+            this.titleLabel.Size = new System.Drawing.Size(67, 15);
+            this.titleLabel.TabIndex = 20;
+            this.titleLabel.Text = "Calculator";
             // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(273, 322);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.titleLabel);
             this.Controls.Add(this.resultCalculator);
-            this.Controls.Add(this.metroLink1);
-            this.Controls.Add(this.metroButton18);
-            this.Controls.Add(this.metroButton17);
-            this.Controls.Add(this.metroButton16);
-            this.Controls.Add(this.metroButton15);
-            this.Controls.Add(this.metroButton14);
-            this.Controls.Add(this.metroButton13);
+            this.Controls.Add(this.poweredByLink);
+            this.Controls.Add(this.equalsButton);
+            this.Controls.Add(this.clearButton);
+            this.Controls.Add(this.pointButton);
+            this.Controls.Add(this.addButton);
+            this.Controls.Add(this.subtractButton);
+            this.Controls.Add(this.multiplyButton);
             this.Controls.Add(this.number0);
             this.Controls.Add(this.number9);
             this.Controls.Add(this.number8);
@@ -376,8 +376,8 @@ namespace United_Calculator
             this.Controls.Add(this.number5);
             this.Controls.Add(this.number4);
             this.Controls.Add(this.number3);
-            this.Controls.Add(this.metroButton4);
-            this.Controls.Add(this.metroButton3);
+            this.Controls.Add(this.divideButton);
+            this.Controls.Add(this.clearEntryButton);
             this.Controls.Add(this.number2);
             this.Controls.Add(this.number1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -397,8 +397,8 @@ namespace United_Calculator
 
         private MetroButton number1;
         private MetroButton number2;
-        private MetroButton metroButton3;
-        private MetroButton metroButton4;
+        private MetroButton clearEntryButton;
+        private MetroButton divideButton;
         private MetroButton number3;
         private MetroButton number4;
         private MetroButton number5;
@@ -407,14 +407,14 @@ namespace United_Calculator
         private MetroButton number8;
         private MetroButton number9;
         private MetroButton number0;
-        private MetroButton metroButton13;
-        private MetroButton metroButton14;
-        private MetroButton metroButton15;
-        private MetroButton metroButton16;
-        private MetroButton metroButton17;
-        private MetroButton metroButton18;
-        private MetroLink metroLink1;
+        private MetroButton multiplyButton;
+        private MetroButton subtractButton;
+        private MetroButton addButton;
+        private MetroButton pointButton;
+        private MetroButton clearButton;
+        private MetroButton equalsButton;
+        private MetroLink poweredByLink;
         private MetroTextBox resultCalculator;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label titleLabel;
     }
 }

@@ -24,7 +24,7 @@ namespace United_Calculator
 
         }
 
-        private void metroLink1_Click(object sender, EventArgs e)
+        private void poweredByLink_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("https://github.com/ValvaVel");
         }
@@ -69,7 +69,7 @@ namespace United_Calculator
             check = true;
         }
 
-        private void metroButton3_Click(object sender, EventArgs e)
+        private void clearEntryButton_Click(object sender, EventArgs e)
         {
             resultCalculator.Text = "0";
         }
@@ -77,14 +77,14 @@ namespace United_Calculator
         /// <summary>
         /// Unlike CE, this also drops the stored left operand and operator.
         /// </summary>
-        private void metroButton17_Click(object sender, EventArgs e)
+        private void clearButton_Click(object sender, EventArgs e)
         {
             resultCalculator.Text = "0";
             value = 0;
             Soperator = null;
         }
 
-        private void metroButton18_Click(object sender, EventArgs e)
+        private void equalsButton_Click(object sender, EventArgs e)
         {
             try
             {

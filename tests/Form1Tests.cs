@@ -43,19 +43,19 @@ namespace United_Calculator.Tests
         }
 
         [Theory]
-        [InlineData("metroButton15", "42")]
-        [InlineData("metroButton14", "-18")]
-        [InlineData("metroButton13", "360")]
-        [InlineData("metroButton4", "0.4")]
+        [InlineData("addButton", "42")]
+        [InlineData("subtractButton", "-18")]
+        [InlineData("multiplyButton", "360")]
+        [InlineData("divideButton", "0.4")]
         public void OperatorThenEqualsGivesTheResult(string operatorKey, string result)
         {
-            Click("number1", "number2", operatorKey, "number3", "number0", "metroButton18");
+            Click("number1", "number2", operatorKey, "number3", "number0", "equalsButton");
             Assert.Equal(result, Display);
         }
 
         [Theory]
-        [InlineData("number7 metroButton15 metroButton14 number3 metroButton18", "4")] // - replaces +.
-        [InlineData("number7 metroButton15 number3 metroButton18 number2", "2")] // 2 starts a new entry.
+        [InlineData("number7 addButton subtractButton number3 equalsButton", "4")] // - replaces +.
+        [InlineData("number7 addButton number3 equalsButton number2", "2")] // 2 starts a new entry.
         public void KeysAfterAnOperatorOrEqualsStartAfresh(string keys, string display)
         {
             Click(keys.Split(' '));
@@ -65,20 +65,20 @@ namespace United_Calculator.Tests
         [Fact]
         public void DecimalPointEntersAFraction()
         {
-            Click("metroButton16", "number5");
+            Click("pointButton", "number5");
             Assert.Equal(".5", Display);
-            Click("metroButton15", "number1", "metroButton18");
+            Click("addButton", "number1", "equalsButton");
             Assert.Equal("1.5", Display);
         }
 
         [Theory]
-        [InlineData("metroButton3", "9")] // CE keeps the stored operand, 7.
-        [InlineData("metroButton17", "2")] // C drops it and the +, so = shows the 2.
+        [InlineData("clearEntryButton", "9")] // CE keeps the stored operand, 7.
+        [InlineData("clearButton", "2")] // C drops it and the +, so = shows the 2.
         public void ClearKeysEmptyTheEntry(string clearKey, string result)
         {
-            Click("number7", "metroButton15", "number3", clearKey);
+            Click("number7", "addButton", "number3", clearKey);
             Assert.Equal("0", Display);
-            Click("number2", "metroButton18");
+            Click("number2", "equalsButton");
             Assert.Equal(result, Display);
         }
 
@@ -102,7 +102,7 @@ namespace United_Calculator.Tests
                 }
             };
             closer.Start();
-            Click("number7", "metroButton15", "metroButton18");
+            Click("number7", "addButton", "equalsButton");
             closer.Dispose();
             Assert.Equal("Error", caption);
             Assert.Equal("+", Display);
