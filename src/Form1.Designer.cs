@@ -109,7 +109,7 @@ namespace United_Calculator
             this.divideButton.TabIndex = 3;
             this.divideButton.Text = "/";
             this.divideButton.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.divideButton.Click += new System.EventHandler(this.getKey);
+            this.divideButton.Click += new System.EventHandler(this.OperatorKey);
             // 
             // number3
             // 
@@ -235,7 +235,7 @@ namespace United_Calculator
             this.multiplyButton.TabIndex = 12;
             this.multiplyButton.Text = "*";
             this.multiplyButton.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.multiplyButton.Click += new System.EventHandler(this.getKey);
+            this.multiplyButton.Click += new System.EventHandler(this.OperatorKey);
             // 
             // subtractButton
             // 
@@ -249,7 +249,7 @@ namespace United_Calculator
             this.subtractButton.TabIndex = 13;
             this.subtractButton.Text = "-";
             this.subtractButton.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.subtractButton.Click += new System.EventHandler(this.getKey);
+            this.subtractButton.Click += new System.EventHandler(this.OperatorKey);
             // 
             // addButton
             // 
@@ -263,7 +263,7 @@ namespace United_Calculator
             this.addButton.TabIndex = 14;
             this.addButton.Text = "+";
             this.addButton.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.addButton.Click += new System.EventHandler(this.getKey);
+            this.addButton.Click += new System.EventHandler(this.OperatorKey);
             // 
             // pointButton
             // 

@@ -9,11 +9,11 @@ namespace United_Calculator
         /// Left operand, captured when an operator key is pressed.
         /// </summary>
         double value;
-        string Soperator;
+        string pendingOperator;
         /// <summary>
         /// Set by an operator or equals press so the next digit starts a new entry.
         /// </summary>
-        bool check;
+        bool startNewEntry;
         public Form1()
         {
             InitializeComponent();
@@ -31,13 +31,13 @@ namespace United_Calculator
 
         public void UnitedNumber(object sender, EventArgs e)
         {
-            if (Soperator == "+" || Soperator == "-" || Soperator == "*" || Soperator == "/")
+            if (pendingOperator == "+" || pendingOperator == "-" || pendingOperator == "*" || pendingOperator == "/")
             {
                 // The display still shows the operator symbol or the result; "0" makes the next
                 // branch replace it.
-                if (check)
+                if (startNewEntry)
                 {
-                    check = false;
+                    startNewEntry = false;
                     resultCalculator.Text = "0";
                 }
             }
@@ -54,19 +54,19 @@ namespace United_Calculator
             }
         }
 
-        public void getKey(object sender, EventArgs e)
+        public void OperatorKey(object sender, EventArgs e)
         {
             Button btn = sender as Button;
 
             // A second operator key in a row only replaces the first: the display holds its symbol.
-            if (resultCalculator.Text != Soperator)
+            if (resultCalculator.Text != pendingOperator)
             {
                 value = double.Parse(resultCalculator.Text);
             }
-            Soperator = btn.Text;
+            pendingOperator = btn.Text;
             // Shows the operator until the next digit arrives.
             resultCalculator.Text = btn.Text;
-            check = true;
+            startNewEntry = true;
         }
 
         private void clearEntryButton_Click(object sender, EventArgs e)
@@ -81,7 +81,7 @@ namespace United_Calculator
         {
             resultCalculator.Text = "0";
             value = 0;
-            Soperator = null;
+            pendingOperator = null;
         }
 
         private void equalsButton_Click(object sender, EventArgs e)
@@ -90,7 +90,7 @@ namespace United_Calculator
             {
                 // With no operator chosen nothing matches; division by zero yields infinity or
                 // NaN, not an exception.
-                switch (Soperator)
+                switch (pendingOperator)
                 {
                     case "+":
                         resultCalculator.Text = (value + double.Parse(resultCalculator.Text)).ToString();
@@ -105,7 +105,7 @@ namespace United_Calculator
                         resultCalculator.Text = (value / double.Parse(resultCalculator.Text)).ToString();
                         break;
                 }
-                check = true;
+                startNewEntry = true;
             } catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
